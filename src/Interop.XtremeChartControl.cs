@@ -39,6 +39,37 @@ namespace XtremeChartControl
 		/// </summary>
 		[DispId(13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void EnableToolTips(bool Enable);
+		[DispId(-606)]
+		public virtual extern event _DChartControlEvents_MouseMoveEventHandler MouseMove;
+		[DispId(-605)]
+		public virtual extern event _DChartControlEvents_MouseDownEventHandler MouseDown;
+		[DispId(-607)]
+		public virtual extern event _DChartControlEvents_MouseUpEventHandler MouseUp;
+	}
+
+	[ComImport, Guid("F804A0D3-17E8-4623-A245-D6D91B30D60F"), CoClass(typeof(ChartControlClass))]
+	public interface ChartControl : _DChartControl, _DChartControlEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The .NET side of _DChartControlEvents: adding a handler here has .NET make the provider
+	/// named below, which advises a sink on the control's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_DChartControlEvents), typeof(_DChartControlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _DChartControlEvents_Event
+	{
+		[DispId(-606)]
+		event _DChartControlEvents_MouseMoveEventHandler MouseMove;
+		[DispId(-605)]
+		event _DChartControlEvents_MouseDownEventHandler MouseDown;
+		[DispId(-607)]
+		event _DChartControlEvents_MouseUpEventHandler MouseUp;
+	}
+
+	[ComImport, Guid("3C1BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ChartElement
+	{
 	}
 
 	[ComImport, Guid("AE910E6F-92B6-4671-9613-6B2A0FBF80A8"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -52,6 +83,23 @@ namespace XtremeChartControl
 		public virtual extern void DoPropExchange([In, MarshalAs(UnmanagedType.Interface)] PropExchange pPX);
 	}
 
+	[ComImport, Guid("8C2BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _DChartContent
+	{
+		[DispId(34), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void DoPropExchange([In, MarshalAs(UnmanagedType.Interface)] PropExchange pPX);
+	}
+
+	[ComImport, Guid("8C2BCC77-27BF-4CB1-9ABF-4558D9835223"), CoClass(typeof(ChartContentClass))]
+	public interface ChartContent : _DChartContent
+	{
+	}
+
+	[ComImport, Guid("2D4BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface PropExchange
+	{
+	}
+
 	/// <summary>
 	/// Declared IDispatch-only, so every call is late-bound by DispId and the order of the members
 	/// here does not affect the COM layout.
@@ -62,6 +110,10 @@ namespace XtremeChartControl
 		[DispId(200)]
 		ChartTitleCollection Titles { [DispId(200), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
 			get; }
+	}
+	[ComImport, Guid("1A2BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ChartTitleCollection
+	{
 	}
 	[ComImport, Guid("7A8BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface ChartDiagramCollection : IEnumerable
@@ -130,6 +182,19 @@ namespace XtremeChartControl
 		[DispId(107), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PropExchange CreatePropExchange();
+	}
+
+	[ComImport, Guid("4E5BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface IChartControlGlobalSettings
+	{
+		[DispId(107), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PropExchange CreatePropExchange();
+	}
+
+	[ComImport, Guid("4E5BCC77-27BF-4CB1-9ABF-4558D9835223"), CoClass(typeof(ChartControlGlobalSettingsClass))]
+	public interface ChartControlGlobalSettings : IChartControlGlobalSettings
+	{
 	}
 
 	/// <summary>
