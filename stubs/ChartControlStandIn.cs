@@ -108,20 +108,23 @@ namespace XtremeChartControl.Stubs
 
         public void PressMouse(short button, short shift, int x, int y)
         {
-            foreach (var sink in mouseEvents.Sinks.ToArray())
-                sink.MouseDown(button, shift, x, y);
+            Raise(sink => sink.MouseDown(button, shift, x, y));
         }
 
         public void MoveMouse(short button, short shift, int x, int y)
         {
-            foreach (var sink in mouseEvents.Sinks.ToArray())
-                sink.MouseMove(button, shift, x, y);
+            Raise(sink => sink.MouseMove(button, shift, x, y));
         }
 
         public void ReleaseMouse(short button, short shift, int x, int y)
         {
+            Raise(sink => sink.MouseUp(button, shift, x, y));
+        }
+
+        private void Raise(Action<_DChartControlEvents> call)
+        {
             foreach (var sink in mouseEvents.Sinks.ToArray())
-                sink.MouseUp(button, shift, x, y);
+                call(sink);
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)

@@ -55,12 +55,12 @@ namespace XtremeChartControl.Stubs
             if (method.IsSpecialName && method.Name.StartsWith("get_"))
             {
                 if (!values.TryGetValue(id, out object value))
-                    values[id] = value = method.ReturnType.IsInterface ? Create(method.ReturnType) : DefaultOf(method.ReturnType);
+                    values[id] = value = NewValueOf(method.ReturnType);
                 return value;
             }
             // A method such as DoPropExchange keeps what it is handed; one such as CreatePropExchange answers a new object.
             values[id] = args.Length == 1 ? args[0] : args;
-            return method.ReturnType.IsInterface ? Create(method.ReturnType) : DefaultOf(method.ReturnType);
+            return NewValueOf(method.ReturnType);
         }
 
         private object Add(MethodInfo method, object[] args)
@@ -82,6 +82,12 @@ namespace XtremeChartControl.Stubs
             MemberInfo member = method.GetCustomAttribute<DispIdAttribute>() != null ? method
                 : (MemberInfo)method.DeclaringType.GetProperties().FirstOrDefault(p => p.GetMethod == method || p.SetMethod == method);
             return member?.GetCustomAttribute<DispIdAttribute>()?.Value;
+        }
+
+        /// <summary>A new object for an interface type, else the type's default.</summary>
+        private static object NewValueOf(Type type)
+        {
+            return type.IsInterface ? Create(type) : DefaultOf(type);
         }
 
         private static object DefaultOf(Type type)
