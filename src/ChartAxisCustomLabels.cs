@@ -9,7 +9,7 @@ namespace XtremeChartControl
     /// Collection interface for custom axis labels; members are reached through IDispatch by
     /// DispId, so the numbers must match the component.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E9BBCC77-27BF-4CB1-9ABF-4558D9835223")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E9BBCC77-27BF-4CB1-9ABF-4558D9835223")]
     public interface ChartAxisCustomLabels : IEnumerable
     {
         [DispId(1)]
@@ -30,7 +30,7 @@ namespace XtremeChartControl
         /// DispId -4 is DISPID_NEWENUM; the custom marshaler turns the component's IEnumVARIANT
         /// into an IEnumerator so foreach works.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -8,7 +8,7 @@ namespace XtremeChartControl
     /// Gridline settings for one axis; the two line styles are read-only references to objects
     /// owned by the component.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("569BCC77-27BF-4CB1-9ABF-4558D9835223"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("569BCC77-27BF-4CB1-9ABF-4558D9835223"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ChartAxisGridLines
     {
         [DispId(1)]

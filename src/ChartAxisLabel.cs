@@ -8,7 +8,7 @@ namespace XtremeChartControl
     /// Label styling for an axis; Font is exposed only as a getter, so changes go through the
     /// returned object.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("560BCC77-27BF-4CB1-9ABF-4558D9835223")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("560BCC77-27BF-4CB1-9ABF-4558D9835223")]
     public interface ChartAxisLabel
     {
         [DispId(1)]

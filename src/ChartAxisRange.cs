@@ -7,7 +7,7 @@ namespace XtremeChartControl
     /// Value range of an axis; the Min/Max pair sets the full range, and the View pair sets the
     /// visible part used for zoom.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1000), Guid("F34BCC77-27BF-4CB1-9ABF-4558D9835223")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("F34BCC77-27BF-4CB1-9ABF-4558D9835223")]
     public interface ChartAxisRange
     {
         [DispId(1)]

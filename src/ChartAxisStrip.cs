@@ -8,7 +8,7 @@ namespace XtremeChartControl
     /// <summary>
     /// Highlighted band across an axis; Name is the default member because it has DispId 0.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E39BCC77-27BF-4CB1-9ABF-4558D9835223"), DefaultMember("Name")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E39BCC77-27BF-4CB1-9ABF-4558D9835223"), DefaultMember("Name")]
     public interface ChartAxisStrip
     {
         [DispId(0)]

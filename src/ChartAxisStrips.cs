@@ -9,7 +9,7 @@ namespace XtremeChartControl
     /// Collection of axis strips, using the same dispatch layout as the custom label collection:
     /// Count 1, indexer 0, enumerator -4, Add 2, DeleteAll 5.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1000), Guid("E38BCC77-27BF-4CB1-9ABF-4558D9835223")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("E38BCC77-27BF-4CB1-9ABF-4558D9835223")]
     public interface ChartAxisStrips : IEnumerable
     {
         [DispId(1)]
@@ -26,7 +26,7 @@ namespace XtremeChartControl
         /// DISPID_NEWENUM enumerator, bridged to IEnumerator by the framework's custom marshaler.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc((short)1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
 

@@ -7,7 +7,7 @@ namespace XtremeChartControl
     /// Tick mark settings for an axis; major and minor values are paired by property name, not by
     /// separate objects.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("561BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("561BCC77-27BF-4CB1-9ABF-4558D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ChartAxisTickMarks
     {
         [DispId(1)]

@@ -9,7 +9,7 @@ namespace XtremeChartControl
     /// Axis title; the default member is Text at DispId 0, and Font uses the standard DISPID_FONT,
     /// -512.
     /// </summary>
-    [ComImport, DefaultMember("Text"), TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("562BCC77-27BF-4CB1-9ABF-4558D9835223")]
+    [ComImport, DefaultMember("Text"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("562BCC77-27BF-4CB1-9ABF-4558D9835223")]
     public interface ChartAxisTitle
     {
         [DispId(0)]

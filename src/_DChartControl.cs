@@ -9,7 +9,7 @@ namespace XtremeChartControl
     /// Dispatch-only interface: calls go through IDispatch by DispId, so each DispId must match the
     /// control's type library; the order of members here does not set the call slots.
     /// </summary>
-    [ComImport, Guid("F804A0D3-17E8-4623-A245-D6D91B30D60F"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("F804A0D3-17E8-4623-A245-D6D91B30D60F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DChartControl
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
@@ -35,7 +35,7 @@ namespace XtremeChartControl
         void EnableToolTips(bool Enable);
     }
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7A53257D-9F75-41A0-9AAE-A3331026CD43")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7A53257D-9F75-41A0-9AAE-A3331026CD43")]
     public interface _DChartControlEvents
     {
         /// <summary>
