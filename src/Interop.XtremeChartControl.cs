@@ -342,7 +342,7 @@ namespace XtremeChartControl
 			[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 			set; }
 		/// <summary>
-		/// The length is an int, and the shown code puts no range on it.
+		/// The length is an int, and the interface puts no range on it.
 		/// </summary>
 		[DispId(3)]
 		int LineLength { 
